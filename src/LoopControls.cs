@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace NGToolsPC
+{
+    public static class LoopControls
+    {
+        /// <summary>
+        /// Lazy depth-first walk; the start control comes first when it is a T.
+        /// </summary>
+        public static IEnumerable<T> AllControl<T>(this Control startingPoint) where T : Control
+        {
+            if (startingPoint is T)
+            {
+                yield return startingPoint as T;
+            }
+
+            // ControlCollection is non-generic, hence the Cast.
+            foreach (Control allControl in startingPoint.Controls.Cast<Control>())
+            {
+                foreach (T t in allControl.AllControl<T>())
+                {
+                    yield return t;
+                }
+            }
+        }
+    }
+}
