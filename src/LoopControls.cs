@@ -17,9 +17,9 @@ namespace NGToolsPC
             }
 
             // ControlCollection is non-generic, hence the Cast.
-            foreach (Control allControl in startingPoint.Controls.Cast<Control>())
+            foreach (Control child in startingPoint.Controls.Cast<Control>())
             {
-                foreach (T t in allControl.AllControl<T>())
+                foreach (T t in child.AllControl<T>())
                 {
                     yield return t;
                 }
