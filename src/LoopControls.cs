@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace NGToolsPC
@@ -16,8 +15,7 @@ namespace NGToolsPC
                 yield return startingPoint as T;
             }
 
-            // ControlCollection is non-generic, hence the Cast.
-            foreach (Control child in startingPoint.Controls.Cast<Control>())
+            foreach (Control child in startingPoint.Controls)
             {
                 foreach (T t in child.AllControl<T>())
                 {
